@@ -1,0 +1,8 @@
+using Microsoft.AspNetCore.Mvc;
+
+namespace Cysano.NCube.BaseControllers
+{
+    public class CysanoControllerBaseX : ControllerBase
+    {
+    }
+}
